@@ -38,6 +38,10 @@ namespace OutlookFolderRenamer {
                 // retrieving the outlook type
                 type = Type.GetTypeFromProgID("Outlook.Application");
             }
+            catch (NotImplementedException) {
+                // Mono has no COM: the stand-in's Application type takes Outlook's place.
+                type = typeof(Microsoft.Office.Interop.Outlook.Application);
+            }
             catch (Exception ex) {
                 ErrorLog.Instance.Add(new ErrorLogItem(ex, String.Empty));
             }

@@ -12,7 +12,7 @@ namespace OutlookFolderRenamer.Classes
     public class UpdateManager
     {
         private string _programName;
-        private const string cURL = "https://www.tool-vendor.example/downloads/updates.csv";
+        private static readonly string cURL = System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"] ?? "https://www.tool-vendor.example/downloads/updates.csv";
 
         public EventHandler OnUpdateAvailable { get; set; }
         public UpdateManager(string programName = "")
