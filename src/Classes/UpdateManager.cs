@@ -35,10 +35,10 @@ namespace OutlookFolderRenamer.Classes
         {
             try
             {
-                WebClient wc = new WebClient();
+                using WebClient wc = new WebClient();
 
                 MemoryStream tMemoryStream = new MemoryStream(await wc.DownloadDataTaskAsync(cURL));
-                StreamReader tSR = new StreamReader(tMemoryStream);
+                using StreamReader tSR = new StreamReader(tMemoryStream);
                 string tLine;
                 while ((tLine = tSR.ReadLine()) != null)
                 {
