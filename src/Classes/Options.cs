@@ -8,7 +8,7 @@ namespace OutlookFolderRenamer.Classes
         /// Chooses whether Processor reaches folders through the Outlook object model or through
         /// Redemption; the default is DirectAccess.
         /// </summary>
-        public Options.AccessMethods AccessMethod { get; set; }
+        public AccessMethods AccessMethod { get; set; }
 
         #region Allgemeines
 
