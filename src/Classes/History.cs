@@ -25,7 +25,7 @@ namespace OutlookFolderRenamer.Classes
 
         public void Save()
         {
-            new Serializer(AppData.GetAppDataPath(cFileName)).Save<History>(this);
+            new Serializer(AppData.GetAppDataPath(cFileName)).Save(this);
         }
     }
 }
