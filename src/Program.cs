@@ -13,12 +13,12 @@ namespace OutlookFolderRenamer {
         /// </summary>
         [STAThread]
         private static void Main() {
-            Application.ThreadException += new ThreadExceptionEventHandler(UIThreadException);
+            Application.ThreadException += UIThreadException;
             // Must run before any form is created, because the mode cannot be changed afterwards.
             // It routes UI-thread exceptions to UIThreadException instead of the default error
             // dialog.
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
-            AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(CurrentDomainUnhandledException);
+            AppDomain.CurrentDomain.UnhandledException += CurrentDomainUnhandledException;
             bool createdNew;
             // The "Local\" prefix limits the mutex to the current user session. createdNew is
             // false when another copy already holds it.
